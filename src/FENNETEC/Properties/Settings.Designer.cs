@@ -17,9 +17,9 @@ namespace FENNETEC.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("http://client.example/services/ClientService")]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        public string AiMa_sr_ClientServiceService {
+        public string TaltaRa_sr_ClientServiceService {
             get {
-                return ((string)(this["AiMa_sr_ClientServiceService"]));
+                return ((string)(this["TaltaRa_sr_ClientServiceService"]));
             }
         }
     }
