@@ -19,7 +19,6 @@ namespace ClientService
             public List<ProjectOperateDetailBean> Operations = new List<ProjectOperateDetailBean>();
             public List<VerifyCodelogBean> Codes = new List<VerifyCodelogBean>();
             public List<UserFinancialLogBean> Money = new List<UserFinancialLogBean>();
-            public List<MobileLists> Orders = new List<MobileLists>();
         }
 
         private class Hold
@@ -228,7 +227,17 @@ namespace ClientService
             {
                 return new UserAchievedMobileResp { result = "ERR_LOGIN" };
             }
-            return new UserAchievedMobileResp { result = "OK", mobileList = Vector(user.Orders) };
+            return new UserAchievedMobileResp
+            {
+                result = "OK",
+                mobileList = Vector(user.Operations.Where(o => o.operate == "code").Reverse().Select(o => new MobileLists
+                {
+                    mobile = o.mobile,
+                    projectID = _projects.First(p => p.projectName == o.projectName).projectID,
+                    projectName = o.projectName,
+                    getTime = o.operateTime
+                }))
+            };
         }
 
         public VerifyCodeListResp getCode(string userID, string password, int projectID, string mobile, string softWareID)
@@ -262,7 +271,6 @@ namespace ClientService
                         receiveTime = message.Time.ToString(TimeFormat)
                     });
                 }
-                user.Orders.Insert(0, new MobileLists { mobile = mobile, projectID = projectID, projectName = hold.Project.projectName, getTime = Now() });
             }
             return new VerifyCodeListResp
             {
