@@ -3,6 +3,7 @@
 // answers two plain GET routes that stand for the outside world: sms (a message reaches a number,
 // the SMS gateway's part) and pay (a payment is confirmed, the payment provider's part).
 using System;
+using System.Collections.Concurrent;
 using System.Globalization;
 using System.IO;
 using System.IO.Compression;
@@ -23,6 +24,7 @@ namespace ClientService
     {
         private const string SoapNamespace = "http://schemas.xmlsoap.org/soap/envelope/";
         private const string SoapEncoding = "http://schemas.xmlsoap.org/soap/encoding/";
+        private static readonly ConcurrentDictionary<string, XmlSerializer[]> Serializers = new ConcurrentDictionary<string, XmlSerializer[]>();
 
         public static void Main(string[] args)
         {
@@ -104,13 +106,9 @@ namespace ClientService
             response.Close();
         }
 
-        private static string Soap(Service service, Stream input)
+        // The request and response serializers of an operation, from the proxy's own contract.
+        private static XmlSerializer[] SerializersOf(MethodInfo operation)
         {
-            XmlReader reader = XmlReader.Create(input);
-            reader.ReadToFollowing("Body", SoapNamespace);
-            reader.Read();
-            reader.MoveToContent();
-            MethodInfo operation = typeof(ClientServiceService).GetMethod(reader.LocalName);
             var rpc = (SoapRpcMethodAttribute)operation.GetCustomAttributes(typeof(SoapRpcMethodAttribute), false)[0];
             var importer = new SoapReflectionImporter();
             foreach (SoapIncludeAttribute include in typeof(ClientServiceService).GetCustomAttributes(typeof(SoapIncludeAttribute), false))
@@ -129,11 +127,21 @@ namespace ClientService
                 MemberType = operation.ReturnType,
                 SoapAttributes = new SoapAttributes(operation.ReturnTypeCustomAttributes)
             };
-            XmlSerializer[] serializers = XmlSerializer.FromMappings(new XmlMapping[]
+            return XmlSerializer.FromMappings(new XmlMapping[]
             {
                 importer.ImportMembersMapping(operation.Name, rpc.RequestNamespace, parameters, true, true),
                 importer.ImportMembersMapping(operation.Name + "Response", rpc.ResponseNamespace, new[] { result }, true, true)
             });
+        }
+
+        private static string Soap(Service service, Stream input)
+        {
+            XmlReader reader = XmlReader.Create(input);
+            reader.ReadToFollowing("Body", SoapNamespace);
+            reader.Read();
+            reader.MoveToContent();
+            MethodInfo operation = typeof(ClientServiceService).GetMethod(reader.LocalName);
+            XmlSerializer[] serializers = Serializers.GetOrAdd(operation.Name, name => SerializersOf(operation));
             var arguments = (object[])serializers[0].Deserialize(reader, SoapEncoding);
             object answer = typeof(Service).GetMethod(operation.Name).Invoke(service, arguments);
 
